@@ -28,8 +28,8 @@ namespace GeneXus.Data.NTier
 
 	/// <summary>
 	/// One named SQL statement and its parameter list, each entry {name, SqlDbType, size, scale} in placeholder
-	/// order. The stand-in keeps only the statement and the parameter list; the other arguments tune the fetching, locking and error masks
-	/// of the real runtime, which SQLite does without.
+	/// order. The stand-in keeps only the statement and the parameter list; the other arguments tune the fetching,
+	/// locking and error masks of the real runtime, which SQLite does without.
 	/// </summary>
 	public class CursorDef
 	{
